@@ -164,7 +164,8 @@ namespace MinoTia.EVS.CTSVAPI
     }
 }
 namespace MinoTia.EVS.CTSMAPI {
-    
+    using MinoTia.HL7.ITS;
+    using ConceptId = MinoTia.EVS.CTSVAPI.ConceptId;
     
     /// <summary>
     /// ExpandableObjectConverter lets designer property grids expand this object's nested members.
